@@ -1,0 +1,93 @@
+using Emgu.CV;
+using Emgu.CV.CvEnum;
+using Emgu.CV.Structure;
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace pristupovySystemDP
+{
+    public partial class Databaza : Form
+    {
+
+        public Databaza()
+        {
+            InitializeComponent();
+        }
+        private void Databaza_Load(object sender, EventArgs e)
+        {
+            // Loading the table raises DataBindingComplete, which is where the photo columns get
+            // filled in, so the images only show after this Fill.
+            this.spoluTabTableAdapter.Fill(this.pristupDBDataSet1.spoluTab);
+
+
+
+        }
+
+        private void dataGridView1_CellContentClick(object sender, DataGridViewCellEventArgs e)
+        {
+
+        }
+
+        private void dataGridView1_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+
+        }
+        /// <summary>
+        /// Scales the image to fit inside width by height while keeping its aspect ratio. For
+        /// example, 640x480 into 320x240 gives 320x240, and 480x640 into 320x240 gives 180x240.
+        /// </summary>
+        public static Image ResizeImage(string file, int width, int height, bool onlyResizeIfWider)
+        {
+
+            using (var img = Image.FromFile(file))
+            {
+                // The two 180-degree turns cancel out, so the pixels end up as they were loaded.
+                img.RotateFlip(RotateFlipType.Rotate180FlipNone);
+                img.RotateFlip(RotateFlipType.Rotate180FlipNone);
+                if (onlyResizeIfWider)
+                {
+                    if (img.Width <= width) width = img.Width;
+                }
+
+                // Integer math: the multiplication runs before the division so the result is not
+                // truncated to zero early.
+                int newHeight = img.Height * width / img.Width;
+                if (newHeight > height)
+                {
+                    // Resize with height instead
+                    width = img.Width * height / img.Height;
+                    newHeight = height;
+                }
+
+                var imgs = img.GetThumbnailImage(width, newHeight, null, IntPtr.Zero);
+                return imgs;
+            }
+        }
+    
+        private void dataGridView1_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
+        {
+            // Cells 5 and 6 hold the file names of the two stored photos. Image columns 7 and 8
+            // are filled by position, so reordering the columns in the designer breaks this loop.
+            for (int i = 0; i < dataGridView1.RowCount; i++)
+            {
+                // An empty or missing file name makes Image.FromFile throw, and that stops the
+                // loop for the remaining rows.
+                Image orig =  Image.FromFile(HlavnyProgram.imageAddr + dataGridView1.Rows[i].Cells[5].Value);
+                dataGridView1.Rows[i].Height =  240;
+                dataGridView1.Columns[7].Width = 320;
+                dataGridView1.Rows[i].Cells[7].Value = orig;
+                Image resized = Image.FromFile(HlavnyProgram.imageAddr + dataGridView1.Rows[i].Cells[6].Value);
+                dataGridView1.Rows[i].Cells[8].Value = resized;
+                dataGridView1.Rows[i].Height = 240;
+                dataGridView1.Columns[8].Width = 320;
+            }
+
+        }
+
+        private void dataGridView1_CellParsing(object sender, DataGridViewCellParsingEventArgs e)
+        {
+
+        }
+    }
+}
