@@ -16,9 +16,11 @@ namespace pristupovySystemDP
         }
         private void Databaza_Load(object sender, EventArgs e)
         {
-            // Loading the table raises DataBindingComplete, which is where the photo columns get
-            // filled in, so the images only show after this Fill.
+            // Loading the table and then binding the grid anew raise DataBindingComplete (Mono's grid
+            // raises it only when it binds), which is where the photo columns get filled in, so the
+            // images only show after this Fill.
             this.spoluTabTableAdapter.Fill(this.pristupDBDataSet1.spoluTab);
+            this.dataGridView1.BindingContext = new BindingContext();
 
 
 

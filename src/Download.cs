@@ -74,9 +74,7 @@ namespace pristupovySystemDP
 
             frm.BeginInvoke(new MethodInvoker(() =>
             {
-                // Loads the rotated file by a path relative to the working directory rather than
-                // from cestaImg, so it is found only when the two match.
-                obrazok.ImageLocation = filename + "Rot.jpg";
+                obrazok.ImageLocation = cestaImg + filename + "Rot.jpg";
 
             }));
 

@@ -45,8 +45,8 @@ namespace pristupovySystemDP
 
                     foreach (var face in faces)
                     {
-                        // The intensity is saturated, so the marking is pure green.
-                        nextFrame.Draw(face.rect, new Bgr(0, double.MaxValue, 0), 3);
+                        // Full intensity in the green channel only, so the marking is pure green.
+                        nextFrame.Draw(face.rect, new Bgr(0, 255, 0), 3);
                     }
 
                     pictureBox1.Image = nextFrame.ToBitmap();

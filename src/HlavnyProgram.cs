@@ -1,0 +1,37 @@
+using System;
+using System.Configuration;
+using System.Windows.Forms;
+
+namespace pristupovySystemDP
+{
+    public partial class HlavnyProgram : Form
+    {
+        /// <summary>
+        /// Folder of the photos, from App.config; empty means the working folder.
+        /// </summary>
+        public static string imageAddr = ConfigurationManager.AppSettings["imageAddr"];
+        private string nazov;
+        private Face tvar;
+
+        public HlavnyProgram()
+        {
+            InitializeComponent();
+        }
+
+        private void buttonFoto_Click(object sender, EventArgs e)
+        {
+            nazov = new Download(this, obrazok, indikator, progressBar1, ConfigurationManager.AppSettings["ip"], imageAddr).downloadPicture();
+        }
+
+        private void buttonTvar_Click(object sender, EventArgs e)
+        {
+            if (tvar == null) tvar = new Face(obrazok, this);
+            labelTvare.Text = tvar.detectFace(imageAddr + nazov + "Rot.jpg").ToString();
+        }
+
+        private void buttonDatabaza_Click(object sender, EventArgs e)
+        {
+            new Databaza().Show();
+        }
+    }
+}
