@@ -23,8 +23,19 @@ namespace Emgu.CV
 
         private Image(Mat mat) { this.mat = mat; }
 
-        public Image(string fileName)
-            : this(Cv2.ImRead(fileName, default(TColor).Dimension == 1 ? ImreadModes.Grayscale : ImreadModes.Color)) { }
+        public Image(string fileName) : this(Read(fileName)) { }
+
+        // Decoded by System.Drawing: under Mono, OpenCV's own JPEG decoder fails on many files once
+        // Windows Forms has loaded the system's libjpeg into the process.
+        private static Mat Read(string fileName)
+        {
+            using (var bitmap = new Bitmap(fileName))
+            using (var stream = new MemoryStream())
+            {
+                bitmap.Save(stream, System.Drawing.Imaging.ImageFormat.Bmp);
+                return Cv2.ImDecode(stream.ToArray(), default(TColor).Dimension == 1 ? ImreadModes.Grayscale : ImreadModes.Color);
+            }
+        }
 
         public int Width => mat.Width;
         public int Height => mat.Height;
