@@ -25,7 +25,7 @@ namespace Emgu.CV
 
         public Image(string fileName) : this(Read(fileName)) { }
 
-        // Decoded by System.Drawing: under Mono, OpenCV's own JPEG decoder fails on many files once
+        // Decoded by System.Drawing: under Mono, OpenCV's own JPEG decoder fails on some files once
         // Windows Forms has loaded the system's libjpeg into the process.
         private static Mat Read(string fileName)
         {
