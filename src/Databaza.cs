@@ -3,6 +3,7 @@ using Emgu.CV.CvEnum;
 using Emgu.CV.Structure;
 using System;
 using System.Drawing;
+using System.IO;
 using System.Windows.Forms;
 
 namespace pristupovySystemDP
@@ -73,13 +74,15 @@ namespace pristupovySystemDP
             // are filled by position, so reordering the columns in the designer breaks this loop.
             for (int i = 0; i < dataGridView1.RowCount; i++)
             {
-                // An empty or missing file name makes Image.FromFile throw, and that stops the
-                // loop for the remaining rows.
-                Image orig =  Image.FromFile(HlavnyProgram.imageAddr + dataGridView1.Rows[i].Cells[5].Value);
+                // A photo whose file name is empty or whose file is missing is left out, and the
+                // loop goes on with the remaining rows.
+                string subor = HlavnyProgram.imageAddr + dataGridView1.Rows[i].Cells[5].Value;
+                Image orig = File.Exists(subor) ? Image.FromFile(subor) : null;
                 dataGridView1.Rows[i].Height =  240;
                 dataGridView1.Columns[7].Width = 320;
                 dataGridView1.Rows[i].Cells[7].Value = orig;
-                Image resized = Image.FromFile(HlavnyProgram.imageAddr + dataGridView1.Rows[i].Cells[6].Value);
+                subor = HlavnyProgram.imageAddr + dataGridView1.Rows[i].Cells[6].Value;
+                Image resized = File.Exists(subor) ? Image.FromFile(subor) : null;
                 dataGridView1.Rows[i].Cells[8].Value = resized;
                 dataGridView1.Rows[i].Height = 240;
                 dataGridView1.Columns[8].Width = 320;

@@ -66,11 +66,13 @@ namespace pristupovySystemDP
         }
         private void Completed(object sender, AsyncCompletedEventArgs e)
         {
-            // Completed runs even if the download failed or was cancelled, and this then tries to
-            // open the unwritten file.
+            // Completed runs even if the download failed or was cancelled; the file is then not
+            // written, so there is nothing to turn or show.
+            if (e.Error != null || e.Cancelled) return;
             Image myImage = Image.FromFile(cestaImg + filename + ".jpg");
-            myImage = RotateImage(myImage, 90.0F);
+            using (Image original = myImage) myImage = RotateImage(original, 90.0F);
             myImage.Save(cestaImg + filename + "Rot.jpg");
+            myImage.Dispose();
 
             frm.BeginInvoke(new MethodInvoker(() =>
             {

@@ -41,6 +41,7 @@ namespace pristupovySystemDP
                     HAAR_DETECTION_TYPE.DO_CANNY_PRUNING,
                     new Size(nextFrame.Width / 8, nextFrame.Height / 8))[0];
 
+                    grayframe.Dispose();
                     detected = faces.Length;
 
                     foreach (var face in faces)

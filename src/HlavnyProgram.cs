@@ -1,5 +1,6 @@
 using System;
 using System.Configuration;
+using System.IO;
 using System.Windows.Forms;
 
 namespace pristupovySystemDP
@@ -26,7 +27,9 @@ namespace pristupovySystemDP
         private void buttonTvar_Click(object sender, EventArgs e)
         {
             if (tvar == null) tvar = new Face(obrazok, this);
-            labelTvare.Text = tvar.detectFace(imageAddr + nazov + "Rot.jpg").ToString();
+            // No turned photo is there before the first picture, while it downloads or after it failed.
+            if (File.Exists(imageAddr + nazov + "Rot.jpg"))
+                labelTvare.Text = tvar.detectFace(imageAddr + nazov + "Rot.jpg").ToString();
         }
 
         private void buttonDatabaza_Click(object sender, EventArgs e)

@@ -10,7 +10,7 @@ namespace pristupovySystemDP.Tests
     public class DatabazaTests : ProgramTest
     {
         [Fact]
-        public void Databaza_ShowsEachEntryWithItsTwoPhotos()
+        public void Databaza_ShowsEachEntryWithItsTwoPhotos_AndGoesOnPastMissingOnes()
         {
             HlavnyProgram.imageAddr = Helpers.NewFolder();
             new Bitmap(40, 30).Save(HlavnyProgram.imageAddr + "snimka.jpg");
@@ -19,15 +19,16 @@ namespace pristupovySystemDP.Tests
             {
                 connection.Open();
                 new MySqlCommand("DELETE FROM spoluTab", connection).ExecuteNonQuery();
-                foreach (string karta in new[] { "A1", "B2" })
+                // The first entry's photos are missing: one file name is empty, the other file is not there.
+                foreach (string karta in new[] { "Z0", "A1", "B2" })
                 {
                     var insert = new MySqlCommand("INSERT INTO spoluTab (Karta, DatumCas, Meno, Priezvisko, Obrazok, Image) VALUES (@karta, @cas, @meno, @priezvisko, @obrazok, @image)", connection);
                     insert.Parameters.AddWithValue("@karta", karta);
                     insert.Parameters.AddWithValue("@cas", DateTime.Now);
                     insert.Parameters.AddWithValue("@meno", "Ján");
                     insert.Parameters.AddWithValue("@priezvisko", "Kováč");
-                    insert.Parameters.AddWithValue("@obrazok", "snimka.jpg");
-                    insert.Parameters.AddWithValue("@image", "orig.jpg");
+                    insert.Parameters.AddWithValue("@obrazok", karta == "Z0" ? "" : "snimka.jpg");
+                    insert.Parameters.AddWithValue("@image", karta == "Z0" ? "chyba.jpg" : "orig.jpg");
                     insert.ExecuteNonQuery();
                 }
             }
@@ -36,9 +37,12 @@ namespace pristupovySystemDP.Tests
             {
                 log.Show();
                 var grid = Helpers.Find<DataGridView>(log, "dataGridView1");
-                Assert.Equal(2, grid.RowCount);
+                Assert.Equal(3, grid.RowCount);
+                Assert.Null(grid.Rows[0].Cells[7].Value);
+                Assert.Null(grid.Rows[0].Cells[8].Value);
                 foreach (DataGridViewRow row in grid.Rows)
                 {
+                    if (row.Index == 0) continue;
                     Assert.Equal("Kováč", row.Cells[4].Value);
                     Assert.Equal(new Size(40, 30), ((Image)row.Cells[7].Value).Size);
                     Assert.Equal(new Size(30, 40), ((Image)row.Cells[8].Value).Size);

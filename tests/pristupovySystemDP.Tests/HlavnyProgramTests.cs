@@ -9,12 +9,15 @@ namespace pristupovySystemDP.Tests
     public class HlavnyProgramTests : ProgramTest
     {
         [X64Fact]
-        public void PictureButton_SavesAndShowsTheTurnedPhoto_FaceButtonCountsItsFace()
+        public void PictureButton_SavesAndShowsTheTurnedPhoto_FaceButtonCountsItsFace_AndWaitsForAPhoto()
         {
             HlavnyProgram.imageAddr = Helpers.NewFolder();
             using (var form = new HlavnyProgram())
             {
                 form.Show();
+                Helpers.Find<Button>(form, "buttonTvar").PerformClick();
+                Assert.Equal("", Helpers.Find<Label>(form, "labelTvare").Text);
+
                 var photo = Helpers.Find<PictureBox>(form, "obrazok");
                 bool loaded = false;
                 photo.LoadCompleted += (sender, e) => loaded = true;
