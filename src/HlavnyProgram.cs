@@ -28,8 +28,8 @@ namespace pristupovySystemDP
         {
             if (tvar == null) tvar = new Face(obrazok, this);
             // No turned photo is there before the first picture, while it downloads or after it failed.
-            if (File.Exists(imageAddr + nazov + "Rot.jpg"))
-                labelTvare.Text = tvar.detectFace(imageAddr + nazov + "Rot.jpg").ToString();
+            string subor = imageAddr + nazov + "Rot.jpg";
+            if (File.Exists(subor)) labelTvare.Text = tvar.detectFace(subor).ToString();
         }
 
         private void buttonDatabaza_Click(object sender, EventArgs e)
