@@ -81,7 +81,7 @@ namespace pristupovySystemDP
             }));
 
         }
-        public static Image RotateImage(Image img, float angel)
+        public static Image RotateImage(Image img, float angle)
         {
             // Width and height are swapped to fit a quarter turn. For example, 640x480 becomes
             // 480x640.
@@ -90,7 +90,7 @@ namespace pristupovySystemDP
             // Rotates about the center of the new bitmap, then shifts the drawing back by half of
             // its height and width so the rotated image lands inside the canvas.
             gfx.TranslateTransform((float)img.Height / 2, (float)img.Width / 2);
-            gfx.RotateTransform(angel);
+            gfx.RotateTransform(angle);
             gfx.TranslateTransform(-(float)bmp.Height / 2, -(float)bmp.Width / 2);
             gfx.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
             gfx.DrawImage(img, new Point(0, 0));
