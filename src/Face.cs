@@ -16,13 +16,13 @@ namespace pristupovySystemDP
     public class Face
     {
         private HaarCascade haar;
-        private PictureBox pictureBox1;
+        private PictureBox obrazok;
         private Form frm;
         public Face(PictureBox pic, Form frm)
         {
             // The cascade file is loaded relative to the working directory.
             haar = new HaarCascade("haarcascade_frontalface_alt2.xml");
-            pictureBox1 = pic;
+            obrazok = pic;
             this.frm = frm;
         }
         public int detectFace(string subor)
@@ -50,7 +50,7 @@ namespace pristupovySystemDP
                         nextFrame.Draw(face.rect, new Bgr(0, 255, 0), 3);
                     }
 
-                    pictureBox1.Image = nextFrame.ToBitmap();
+                    obrazok.Image = nextFrame.ToBitmap();
                     
                 }
             }

@@ -8,7 +8,7 @@ namespace pristupovySystemDP
         private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.PictureBox obrazok;
         private System.Windows.Forms.PictureBox indikator;
-        private System.Windows.Forms.ProgressBar progressBar1;
+        private System.Windows.Forms.ProgressBar progressBar;
         private System.Windows.Forms.Button buttonFoto;
         private System.Windows.Forms.Button buttonTvar;
         private System.Windows.Forms.Button buttonDatabaza;
@@ -37,7 +37,7 @@ namespace pristupovySystemDP
         {
             this.obrazok = new System.Windows.Forms.PictureBox();
             this.indikator = new System.Windows.Forms.PictureBox();
-            this.progressBar1 = new System.Windows.Forms.ProgressBar();
+            this.progressBar = new System.Windows.Forms.ProgressBar();
             this.buttonFoto = new System.Windows.Forms.Button();
             this.buttonTvar = new System.Windows.Forms.Button();
             this.buttonDatabaza = new System.Windows.Forms.Button();
@@ -63,12 +63,12 @@ namespace pristupovySystemDP
             this.indikator.TabIndex = 1;
             this.indikator.TabStop = false;
             // 
-            // progressBar1
+            // progressBar
             // 
-            this.progressBar1.Location = new System.Drawing.Point(510, 50);
-            this.progressBar1.Name = "progressBar1";
-            this.progressBar1.Size = new System.Drawing.Size(150, 23);
-            this.progressBar1.TabIndex = 2;
+            this.progressBar.Location = new System.Drawing.Point(510, 50);
+            this.progressBar.Name = "progressBar";
+            this.progressBar.Size = new System.Drawing.Size(150, 23);
+            this.progressBar.TabIndex = 2;
             // 
             // buttonFoto
             // 
@@ -115,7 +115,7 @@ namespace pristupovySystemDP
             this.ClientSize = new System.Drawing.Size(672, 664);
             this.Controls.Add(this.obrazok);
             this.Controls.Add(this.indikator);
-            this.Controls.Add(this.progressBar1);
+            this.Controls.Add(this.progressBar);
             this.Controls.Add(this.buttonFoto);
             this.Controls.Add(this.buttonTvar);
             this.Controls.Add(this.labelTvare);

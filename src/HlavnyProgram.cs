@@ -21,7 +21,7 @@ namespace pristupovySystemDP
 
         private void buttonFoto_Click(object sender, EventArgs e)
         {
-            nazov = new Download(this, obrazok, indikator, progressBar1, ConfigurationManager.AppSettings["ip"], imageAddr).downloadPicture();
+            nazov = new Download(this, obrazok, indikator, progressBar, ConfigurationManager.AppSettings["ip"], imageAddr).downloadPicture();
         }
 
         private void buttonTvar_Click(object sender, EventArgs e)
