@@ -63,8 +63,7 @@ namespace pristupovySystemDP
                     newHeight = height;
                 }
 
-                var imgs = img.GetThumbnailImage(width, newHeight, null, IntPtr.Zero);
-                return imgs;
+                return img.GetThumbnailImage(width, newHeight, null, IntPtr.Zero);
             }
         }
     
@@ -77,13 +76,13 @@ namespace pristupovySystemDP
                 // A photo whose file name is empty or whose file is missing is left out, and the
                 // loop goes on with the remaining rows.
                 string subor = HlavnyProgram.imageAddr + dataGridView1.Rows[i].Cells[5].Value;
-                Image orig = File.Exists(subor) ? Image.FromFile(subor) : null;
+                Image obrazok = File.Exists(subor) ? Image.FromFile(subor) : null;
                 dataGridView1.Rows[i].Height =  240;
                 dataGridView1.Columns[7].Width = 320;
-                dataGridView1.Rows[i].Cells[7].Value = orig;
+                dataGridView1.Rows[i].Cells[7].Value = obrazok;
                 subor = HlavnyProgram.imageAddr + dataGridView1.Rows[i].Cells[6].Value;
-                Image resized = File.Exists(subor) ? Image.FromFile(subor) : null;
-                dataGridView1.Rows[i].Cells[8].Value = resized;
+                Image image = File.Exists(subor) ? Image.FromFile(subor) : null;
+                dataGridView1.Rows[i].Cells[8].Value = image;
                 dataGridView1.Rows[i].Height = 240;
                 dataGridView1.Columns[8].Width = 320;
             }
